@@ -14,7 +14,7 @@ public class PrikaziMedalju : MonoBehaviour
     public static bool LevelFinished = false;
     public bool MedaljaPrikazana;
     /// <summary>
-    /// Multiplies nearly every time limit below. With the default of 2, a base limit of 4.2 becomes
+    /// Multiplies every time limit below. With the default of 2, a base limit of 4.2 becomes
     /// a limit of 8.4 seconds of best time. Raising AMP makes every scaled medal easier to earn.
     /// </summary>
     public float AMP = 2f;
@@ -415,14 +415,14 @@ public class PrikaziMedalju : MonoBehaviour
 
                     PrikaziMedalju.LevelFinished = false;
                 }
-            else if (Application.loadedLevel.ToString() == "17" && PlayerPrefs.GetFloat("Best12") < 23f * AMP)
+            else if (Application.loadedLevel.ToString() == "17" && PlayerPrefs.GetFloat("Best12") < 17.54f * AMP)
                 {
 
                     BronzeMedalja.SetActive(true);
 
                     PrikaziMedalju.LevelFinished = false;
                 }
-            else if (Application.loadedLevel.ToString() == "17" && PlayerPrefs.GetFloat("Best12") >= 23f * AMP)
+            else if (Application.loadedLevel.ToString() == "17" && PlayerPrefs.GetFloat("Best12") >= 17.54f * AMP)
                 {
                     NedovoljnaMedalja.SetActive(true);
 
@@ -646,21 +646,21 @@ public class PrikaziMedalju : MonoBehaviour
 
                     PrikaziMedalju.LevelFinished = false;
                 }
-            else if (Application.loadedLevel.ToString() == "25" && PlayerPrefs.GetFloat("Best20") < 13.28f)
+            else if (Application.loadedLevel.ToString() == "25" && PlayerPrefs.GetFloat("Best20") < 6.64f * AMP)
                 {
 
                     SilverMedalja.SetActive(true);
 
                     PrikaziMedalju.LevelFinished = false;
                 }
-            else if (Application.loadedLevel.ToString() == "25" && PlayerPrefs.GetFloat("Best20") < 14.6f)
+            else if (Application.loadedLevel.ToString() == "25" && PlayerPrefs.GetFloat("Best20") < 7.3f * AMP)
                 {
 
                     BronzeMedalja.SetActive(true);
 
                     PrikaziMedalju.LevelFinished = false;
                 }
-            else if (Application.loadedLevel.ToString() == "25" && PlayerPrefs.GetFloat("Best20") >= 14.6f)
+            else if (Application.loadedLevel.ToString() == "25" && PlayerPrefs.GetFloat("Best20") >= 7.3f * AMP)
                 {
                     NedovoljnaMedalja.SetActive(true);
 
@@ -670,9 +670,8 @@ public class PrikaziMedalju : MonoBehaviour
 
 
 
-            // For this scene, each test uses exactly the limit written in it. The grading still
-            // depends on the tests being checked in order.
-            if (Application.loadedLevel.ToString() == "26" && PlayerPrefs.GetFloat("Best21") < 9.84f)
+            // As in every block, the grading depends on the tests being checked in order.
+            if (Application.loadedLevel.ToString() == "26" && PlayerPrefs.GetFloat("Best21") < 4.92f * AMP)
             {
 
                     GoldMedalja.SetActive(true);
