@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
@@ -66,7 +65,7 @@ public class FinishTests
             { "BronzeMedalja", "BronzChains" },
             { "NedovoljnaMedalja", "NoChains" },
         };
-        HashSet<string>[] bandsProbed = Enumerable.Range(0, 51).Select(level => new HashSet<string>()).ToArray();
+        HashSet<string>[] bandsProbed = Enumerable.Range(0, 50).Select(level => new HashSet<string>()).ToArray();
         // Each step is 1% longer, so it lands several times in every band of every level.
         for (float time = 1f; time < 2000f; time *= 1.01f)
         {
@@ -82,9 +81,9 @@ public class FinishTests
                 string badge = string.Join(", ", Program.ShownBadges(levelSelect, level));
                 string medal = string.Join(", ", Finish(level + 5, amp).Select(name => badgeOfMedal[name]));
                 Assert.Equal($"level {level}, best time {time}: {badge}", $"level {level}, best time {time}: {medal}");
-                bandsProbed[level].Add(badge);
+                bandsProbed[level - 1].Add(badge);
             }
         }
-        Assert.All(bandsProbed.Skip(1), bands => Assert.Equal(4, bands.Count));
+        Assert.All(bandsProbed, bands => Assert.Equal(4, bands.Count));
     }
 }
