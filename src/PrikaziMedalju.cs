@@ -92,8 +92,8 @@ public class PrikaziMedalju : MonoBehaviour
                     PrikaziMedalju.LevelFinished = false;
                 }
 
-                // This runs on every frame the flag is still set when this line is reached, which
-                // only happens in the frame of a scene-6 result or while no branch has matched.
+                // This runs on every frame that enters this block, whatever the scene, and also
+                // after a scene-6 branch above has cleared the flag.
                 Debug.Log(Application.loadedLevel.ToString());
   
 
